@@ -15,4 +15,19 @@ namespace ADReader.Sio.Hid
         WRITE_FAILD = 4,
         READ_FAILD = 5,
     }
+
+    /// <summary>
+    /// One HID report: its report ID and its data bytes.
+    /// </summary>
+    public class HidReportEventArgs : System.EventArgs
+    {
+        public readonly byte reportID;
+        public readonly byte[] reportBuff;
+
+        public HidReportEventArgs(byte id, byte[] arrayBuff)
+        {
+            reportID = id;
+            reportBuff = arrayBuff;
+        }
+    }
 }
