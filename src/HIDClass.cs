@@ -5,7 +5,7 @@ using HANDLE = System.IntPtr;
 namespace ADReader.Sio.Hid
 {
     /// <summary>
-    /// 设备信息数据
+    /// 设备接口数据
     /// </summary>
     public struct SP_DEVICE_INTERFACE_DATA
     {
