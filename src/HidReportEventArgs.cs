@@ -24,10 +24,10 @@ namespace ADReader.Sio.Hid
         public readonly byte reportID;
         public readonly byte[] reportBuff;
 
-        public HidReportEventArgs(byte id, byte[] arrayBuff)
+        public HidReportEventArgs(byte id, byte[] data)
         {
             reportID = id;
-            reportBuff = arrayBuff;
+            reportBuff = data;
         }
     }
 }
